@@ -510,6 +510,7 @@ namespace LoLChecker
             Properties.Settings.Default.BBlueBuffEnable = BBlueBuffEnable.Checked;
             Properties.Settings.Default.BRedBuffEnable = BRedBuffEnable.Checked;
             Properties.Settings.Default.BaronEnable = BaronEnable.Checked;
+            Properties.Settings.Default.Softalk = mSoftalkPath;
             Properties.Settings.Default.Save();
         }
 
@@ -531,8 +532,7 @@ namespace LoLChecker
             }
 
             PathTextBox.Text = mSoftalkPath;
-            // The path itself is saved nowhere in this class. Only the existence flag decides
-            // between speech and wav files.
+            // Only the existence flag decides between speech and wav files.
             mSoftalkExists = File.Exists(mSoftalkPath);
         }
     }

@@ -179,5 +179,28 @@ namespace LoLChecker.Tests
             }
             return File.Exists(log) ? File.ReadAllLines(log) : new string[0];
         }
+
+        [Fact]
+        public void ClosingSavesSettingsForNextStart()
+        {
+            MainForm form = new MainForm();
+            Get<ComboBox>(form, "DragonNotifyCBox").Text = "45";
+            Get<ComboBox>(form, "KeyBaronCBox").Text = "Num5";
+            Get<CheckBox>(form, "PRedBuffEnable").Checked = false;
+            Field("mSoftalkPath").SetValue(form, "/opt/SofTalk/SofTalk.exe");
+            try
+            {
+                Call(form, "MainForm_FormClosing", null, new FormClosingEventArgs(CloseReason.UserClosing, false));
+                MainForm next = new MainForm();
+                Assert.Equal("45", Text(next, "DragonNotifyCBox"));
+                Assert.Equal("Num5", Text(next, "KeyBaronCBox"));
+                Assert.False(Get<CheckBox>(next, "PRedBuffEnable").Checked);
+                Assert.Equal("/opt/SofTalk/SofTalk.exe", Text(next, "PathTextBox"));
+            }
+            finally
+            {
+                Settings.Default.Reset();
+            }
+        }
     }
 }
