@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using KeybordCaptureClassLibrary;
-using LoLChecker;
 using LoLChecker.Properties;
 using Xunit;
 
