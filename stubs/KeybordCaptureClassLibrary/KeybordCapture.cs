@@ -84,12 +84,13 @@ namespace KeybordCaptureClassLibrary
         private static int ToVirtualKey(byte keycode)
         {
             long sym = (long)XKeycodeToKeysym(mControl, keycode, 0);
-            long pad = (long)XKeycodeToKeysym(mControl, keycode, 1);
             if (sym >= 0x61 && sym <= 0x7a) return (int)(sym - 0x61 + 65);
             if (sym >= 0x30 && sym <= 0x39) return (int)(sym - 0x30 + 48);
             if (sym >= 0xffbe && sym <= 0xffc9) return (int)(sym - 0xffbe + 112);
             if (sym >= 0xffe1 && sym <= 0xffe4) return (int)(sym - 0xffe1 + 160);
             if (sym == 0xffe9 || sym == 0xffea) return (int)(sym - 0xffe9 + 164);
+            // Keypad digits are read at index 1: index 0 gives KP_Insert and the like.
+            long pad = (long)XKeycodeToKeysym(mControl, keycode, 1);
             if (pad >= 0xffb0 && pad <= 0xffb9) return (int)(pad - 0xffb0 + 96);
             return -1;
         }

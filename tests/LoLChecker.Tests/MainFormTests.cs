@@ -143,17 +143,15 @@ namespace LoLChecker.Tests
             string softalk = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SofTalk.exe");
             string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SofTalk.log");
             File.Delete(log);
-            MainForm form = new MainForm();
+            MainForm form = Started();
             Field("mSoftalkPath").SetValue(form, softalk);
             Field("mSoftalkExists").SetValue(form, true);
-            Get<ComboBox>(form, "KeyStartEndCBox").Text = "F1";
             Get<ComboBox>(form, "DragonNotifyCBox").Text = "30";
             Get<ComboBox>(form, "PRedBuffNotifyCBox").Text = "0";
             foreach (string off in new[] { "PBlueBuff", "BBlueBuff", "BRedBuff", "Baron" })
             {
                 Get<CheckBox>(form, off + "Enable").Checked = false;
             }
-            Press(form, F1);
 
             Tick(form, 115);
             WaitForLines(log, 1);
