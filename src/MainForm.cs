@@ -471,10 +471,12 @@ namespace LoLChecker
         {
 
             // The message is passed after /W: as part of the command line. The program is started
-            // asynchronously, one process per announcement.
+            // asynchronously, one process per announcement, and its handle is released at once.
             if (mSoftalkExists)
             {
-                Process.Start(mSoftalkPath, "/X:1 /S:100 /V:50 /W:" + msg);
+                using (Process.Start(mSoftalkPath, "/X:1 /S:100 /V:50 /W:" + msg))
+                {
+                }
             }
             else
             {
